@@ -1,0 +1,13 @@
+using System.IO;
+using System.Web;
+using System.Web.SessionState;
+var c = new HttpContext(new HttpRequest("", "http://x/", ""), new HttpResponse(TextWriter.Null));
+var s = new SessionStateItemCollection();
+SessionStateUtility.AddHttpSessionStateToContext(c, new HttpSessionStateContainer("1", s, null, 1, true, HttpCookieMode.UseCookies, SessionStateMode.Custom, false));
+HttpContext.Current = c;
+int p = 0;
+if (UserControls_Menu.CheckUser() == "") p++;
+s["USER_TYPE"] = "Admin";
+if (UserControls_Menu.CheckUser() == "Admin") p++;
+print(p + " passed, " + (2 - p) + " failed");
+Environment.Exit(2 - p);

@@ -1,0 +1,6 @@
+setsid make start >/dev/null 2>&1 &
+curl -s --retry 60 --retry-delay 1 --retry-connrefused localhost:8080/Default.aspx | grep -q '<ul id="menu">'
+r=$?
+kill -- -$!
+echo "$((1-r)) passed, $r failed"
+exit $r
