@@ -34,8 +34,7 @@ public class UserControls_Menu : System.Web.UI.UserControl
         {
             // Throws when no session value is stored under "USER_TYPE"; the catch turns that into
             // an empty string.
-            string value = HttpContext.Current.Session["USER_TYPE"].ToString();
-            text = value;
+            text = HttpContext.Current.Session["USER_TYPE"].ToString();
         }
         catch (Exception)
         {
