@@ -28,13 +28,13 @@ public class UserControls_Menu : System.Web.UI.UserControl
     public static string CheckUser()
     {
         // Empty string is the "no user type" answer.
-        string text = "";
+        string userType = "";
 
         try
         {
             // Throws when no session value is stored under "USER_TYPE"; the catch turns that into
             // an empty string.
-            text = HttpContext.Current.Session["USER_TYPE"].ToString();
+            userType = HttpContext.Current.Session["USER_TYPE"].ToString();
         }
         catch (Exception)
         {
@@ -42,6 +42,6 @@ public class UserControls_Menu : System.Web.UI.UserControl
         }
 
 
-        return text;
+        return userType;
     }
 }
